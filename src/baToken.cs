@@ -252,9 +252,7 @@ namespace Framework.baInterfaces
 			/// </summary>
 			public bool Equals( baField obj )
 			{ 
-				// Values are compared with ==, which for boxed objects is reference identity, so
-				// two equal boxed numbers compare unequal.
-				if( _fieldAttribute == obj._fieldAttribute && _val == obj._val ) return true;
+				if( _fieldAttribute == obj._fieldAttribute && object.Equals( _val, obj._val ) ) return true;
 				return false;
 			}
 

@@ -45,5 +45,16 @@ namespace Framework.baInterfaces.Tests
 			Assert.True( field.EqualAttributes( new baToken.baField( id, 6, true, true ) ) );
 			Assert.False( field.EqualAttributes( new baToken.baField( id, 5, true, false ) ) );
 		}
+
+		[Fact]
+		public void Equals_ComparesFlagsAndValues()
+		{
+			DataColumn id = new DataColumn( "Id", typeof( int ) );
+			baToken.baField field = new baToken.baField( id, 5, true, true );
+
+			Assert.True( field.Equals( new baToken.baField( id, 5, true, true ) ) );
+			Assert.False( field.Equals( new baToken.baField( id, 6, true, true ) ) );
+			Assert.False( field.Equals( new baToken.baField( id, 5, false, true ) ) );
+		}
 	}
 }
