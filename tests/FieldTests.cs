@@ -37,24 +37,18 @@ namespace Framework.baInterfaces.Tests
 		}
 
 		[Fact]
-		public void EqualAttributes_ComparesFlagsNotValues()
+		public void EqualAttributesComparesFlags_EqualsFlagsAndValues()
 		{
 			DataColumn id = new DataColumn( "Id", typeof( int ) );
 			baToken.baField field = new baToken.baField( id, 5, true, true );
+			baToken.baField otherValue = new baToken.baField( id, 6, true, true );
+			baToken.baField otherFlags = new baToken.baField( id, 5, true, false );
 
-			Assert.True( field.EqualAttributes( new baToken.baField( id, 6, true, true ) ) );
-			Assert.False( field.EqualAttributes( new baToken.baField( id, 5, true, false ) ) );
-		}
-
-		[Fact]
-		public void Equals_ComparesFlagsAndValues()
-		{
-			DataColumn id = new DataColumn( "Id", typeof( int ) );
-			baToken.baField field = new baToken.baField( id, 5, true, true );
-
+			Assert.True( field.EqualAttributes( otherValue ) );
+			Assert.False( field.EqualAttributes( otherFlags ) );
 			Assert.True( field.Equals( new baToken.baField( id, 5, true, true ) ) );
-			Assert.False( field.Equals( new baToken.baField( id, 6, true, true ) ) );
-			Assert.False( field.Equals( new baToken.baField( id, 5, false, true ) ) );
+			Assert.False( field.Equals( otherValue ) );
+			Assert.False( field.Equals( otherFlags ) );
 		}
 	}
 }
