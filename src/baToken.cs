@@ -43,7 +43,7 @@ namespace Framework.baInterfaces
 
 
 		/// <summary>
-		/// Collects key column names first, then looks each up by name, so the result is in
+		/// Collects key field names first, then looks each up by name, so the result is in
 		/// dictionary enumeration order; with no key fields it is an empty array.
 		/// </summary>
 		public baField[] PrimaryKeys
@@ -54,7 +54,7 @@ namespace Framework.baInterfaces
 				string[] keys = new string[ Count ];
 				int i = 0;
 				foreach( KeyValuePair<string,baField> kv in fields )
-					if( kv.Value.IsPrimaryKey ) keys[i++] = kv.Value.Column.ColumnName;
+					if( kv.Value.IsPrimaryKey ) keys[i++] = kv.Key;
 
 				baField[] kb = new baField[i];
 				for( int j=0; j < i; j++ ) kb[j] = this[keys[j]] as baField;

@@ -35,6 +35,10 @@ namespace Framework.baInterfaces.Tests
 			Assert.Null( token[ "Missing" ] );
 			Assert.Equal( new baToken.baField[]{ token[ "Id" ], code }, token.PrimaryKeys );
 			Assert.Same( token[ "Id" ], token.AutoField );
+
+			baToken named = new baToken( table );
+			named[ "CustomerCode" ] = code;
+			Assert.Equal( new baToken.baField[]{ code }, named.PrimaryKeys );
 		}
 
 		[Fact]
