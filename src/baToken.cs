@@ -57,7 +57,7 @@ namespace Framework.baInterfaces
 					if( kv.Value.IsPrimaryKey ) keys[i++] = kv.Key;
 
 				baField[] kb = new baField[i];
-				for( int j=0; j < i; j++ ) kb[j] = this[keys[j]] as baField;
+				for( int j=0; j < i; j++ ) kb[j] = this[keys[j]];
 
 				return kb;
 			}
