@@ -4,7 +4,7 @@ using Xunit;
 namespace Framework.baInterfaces.Tests
 {
 	/// <summary>
-	/// J3 field flags.
+	/// Field flags.
 	/// </summary>
 	public class FieldTests
 	{

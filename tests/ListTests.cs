@@ -6,7 +6,7 @@ using Xunit;
 namespace Framework.baInterfaces.Tests
 {
 	/// <summary>
-	/// J4 list items and J5 list collection base.
+	/// List items and the list collection base.
 	/// </summary>
 	public class ListTests
 	{

@@ -5,7 +5,7 @@ using Xunit;
 namespace Framework.baInterfaces.Tests
 {
 	/// <summary>
-	/// J6 control states and J8 contracts.
+	/// Control states and contracts.
 	/// </summary>
 	public class StateTests
 	{

@@ -4,7 +4,7 @@ using Xunit;
 namespace Framework.baInterfaces.Tests
 {
 	/// <summary>
-	/// J1 token of a row and J2 token matching.
+	/// Token of a row and token matching.
 	/// </summary>
 	public class TokenTests
 	{
